@@ -1,0 +1,35 @@
+using System;
+using System.Globalization;
+using System.Reflection;
+using Xunit;
+
+namespace Rennonex.Localization.Tests
+{
+	public class LocalizationTests
+	{
+		[Fact]
+		public void LanguageItemListsNativeNameAndRejectsUnknownCode ()
+		{
+			var item = new LanguageItem ("ru");
+			Assert.Equal ("русский", item.ToString ());
+			Assert.Equal ("ru", item.CountryCode);
+			Assert.Throws<CultureNotFoundException> (() => new LanguageItem ("xx"));
+		}
+
+		[Theory]
+		[InlineData (typeof (LicenseWindow.Strings))]
+		public void EveryTextIsThere (Type strings)
+		{
+			foreach (var property in strings.GetProperties (BindingFlags.Public | BindingFlags.Static)) {
+				if (property.PropertyType == typeof (string))
+					Assert.False (string.IsNullOrEmpty ((string)property.GetValue (null)), property.Name);
+			}
+		}
+
+		[Fact]
+		public void DaysLeftTakesTheNumber ()
+		{
+			Assert.Equal ("Trial is activated, days left: 5.", string.Format (LicenseWindow.Strings.TrialActivated_DaysLeft, 5));
+		}
+	}
+}
