@@ -17,6 +17,7 @@ namespace Rennonex.Localization.Tests
 		}
 
 		[Theory]
+		[InlineData (typeof (Strings))]
 		[InlineData (typeof (LicenseWindow.Strings))]
 		public void EveryTextIsThere (Type strings)
 		{
