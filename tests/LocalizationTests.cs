@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Globalization;
 using System.Reflection;
+using System.Resources;
 using Xunit;
 
 namespace Rennonex.Localization.Tests
@@ -31,6 +33,26 @@ namespace Rennonex.Localization.Tests
 		public void DaysLeftTakesTheNumber ()
 		{
 			Assert.Equal ("Trial is activated, days left: 5.", string.Format (LicenseWindow.Strings.TrialActivated_DaysLeft, 5));
+		}
+
+		[Fact]
+		public void RussianTranslatesEveryTextAndOtherLanguagesFallBackToEnglish ()
+		{
+			foreach (var manager in new[] { Strings.ResourceManager, LicenseWindow.Strings.ResourceManager }) {
+				var russian = manager.GetResourceSet (new CultureInfo ("ru"), true, false);
+				foreach (DictionaryEntry text in manager.GetResourceSet (CultureInfo.InvariantCulture, true, false))
+					Assert.False (string.IsNullOrEmpty (russian.GetString ((string)text.Key)), (string)text.Key);
+			}
+			try {
+				Strings.Culture = LicenseWindow.Strings.Culture = new CultureInfo ("ru");
+				Assert.Equal ("Отмена", Strings.Cancel);
+				Assert.Equal ("Далее.", LicenseWindow.Strings.Next);
+				Strings.Culture = LicenseWindow.Strings.Culture = new CultureInfo ("de");
+				Assert.Equal ("Cancel", Strings.Cancel);
+				Assert.Equal ("Next.", LicenseWindow.Strings.Next);
+			} finally {
+				Strings.Culture = LicenseWindow.Strings.Culture = null;
+			}
 		}
 	}
 }
