@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Globalization;
 using System.Reflection;
-using System.Resources;
 using Xunit;
 
 namespace Rennonex.Localization.Tests
